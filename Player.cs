@@ -26,14 +26,16 @@ public class Player {
 			if (line == "tap") SyriRia.Banner.Tap ();
 			Send ("Update");
 			Send ("OnGUI");
-			line = SceneManager.sceneToLoad == null ? Console.ReadLine () : "";
-			if (SceneManager.sceneToLoad != null) {
-				Send ("OnDisable");
-				script = (MonoBehaviour) Activator.CreateInstance (scenes[SceneManager.sceneToLoad]);
-				SceneManager.sceneToLoad = null;
-				Send ("OnEnable");
-				Send ("Start");
+			if (SceneManager.sceneToLoad == null) {
+				line = Console.ReadLine ();
+				continue;
 			}
+			Send ("OnDisable");
+			script = (MonoBehaviour) Activator.CreateInstance (scenes[SceneManager.sceneToLoad]);
+			SceneManager.sceneToLoad = null;
+			Send ("OnEnable");
+			Send ("Start");
+			line = "";
 		}
 		Send ("OnDisable");
 	}
